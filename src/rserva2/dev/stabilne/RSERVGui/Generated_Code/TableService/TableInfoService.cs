@@ -15,4 +15,34 @@ namespace RSERV.TableInfoService {
         
         RSERV.TableInfoService.getTableResponseGetTableResult EndgetTable(System.IAsyncResult result);
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.0.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    public partial class getTableResponseGetTableResult {
+        
+        private System.Xml.Linq.XElement anyField;
+        
+        private System.Xml.Linq.XElement any1Field;
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://www.w3.org/2001/XMLSchema", Order=0)]
+        public System.Xml.Linq.XElement Any {
+            get {
+                return this.anyField;
+            }
+            set {
+                this.anyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="urn:schemas-microsoft-com:xml-diffgram-v1", Order=1)]
+        public System.Xml.Linq.XElement Any1 {
+            get {
+                return this.any1Field;
+            }
+            set {
+                this.any1Field = value;
+            }
+        }
+    }
 }

@@ -1,0 +1,15 @@
+namespace RSERV {
+    public partial class App : System.Windows.Application {
+        
+        private bool _contentLoaded;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Windows.Application.LoadComponent(this, new System.Uri("/RSERV;component/App.xaml", System.UriKind.Relative));
+        }
+    }
+}
